@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Loader;
 using DotNet.Common.NHibernateUtil;
 using NHibernate.Cfg;
 using TALBETO.Business.Util;
@@ -82,6 +85,27 @@ namespace TALBETO.Tests
             {
                 SessionFactoryHelper.SessionFactory = original;
                 replacement.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CreateSession_reports_why_the_factory_could_not_be_built()
+        {
+            var config = Path.Combine(AppContext.BaseDirectory, "hibernate.cfg.xml");
+            File.Move(config, config + ".away");
+            try
+            {
+                // A fresh copy of the helper, whose static constructor runs without a configuration file.
+                var helper = new AssemblyLoadContext("NoConfiguration")
+                    .LoadFromAssemblyPath(typeof(SessionFactoryHelper).Assembly.Location)
+                    .GetType(typeof(SessionFactoryHelper).FullName);
+                var error = Assert.Throws<TargetInvocationException>(() => helper.GetMethod("CreateSession").Invoke(null, null));
+                Assert.IsType<InvalidOperationException>(error.InnerException);
+                Assert.IsType<HibernateConfigException>(error.InnerException.InnerException);
+            }
+            finally
+            {
+                File.Move(config + ".away", config);
             }
         }
 

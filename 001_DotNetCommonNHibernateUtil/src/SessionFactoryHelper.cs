@@ -1,3 +1,4 @@
+using System;
 using NHibernate;
 using NHibernate.Cfg;
 
@@ -7,18 +8,21 @@ namespace DotNet.Common.NHibernateUtil
     {
         private static string SessionFactoryLocker = "DotNet.Common.NHibernateUtil.SessionFactoryLocker";
         private static ISessionFactory _sessionFactory ;
+        private static Exception _buildError;
         static SessionFactoryHelper()
         {
             lock (SessionFactoryLocker)
             {
                 try
                 {
-                    // If building fails, the exception is discarded and the factory stays null
+                    // If building fails, the exception is kept and the factory stays null
                     // until a caller assigns one through the SessionFactory setter.
                     _sessionFactory = new Configuration().Configure().BuildSessionFactory();
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    _buildError = ex;
+                }
             }
         }
 
@@ -49,6 +53,8 @@ namespace DotNet.Common.NHibernateUtil
             // swapped.
             lock (SessionFactoryLocker)
             {
+                if (_sessionFactory == null)
+                    throw new InvalidOperationException("The NHibernate session factory could not be built.", _buildError);
                 session = _sessionFactory.OpenSession();
             }
             return session;
